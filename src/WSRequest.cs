@@ -3,6 +3,8 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
+using com.callato.webservice.client;
+using com.callato.webservice.client.callatoWS;
 
 [Serializable]
 [XmlInclude(typeof(WSRequestList))]
@@ -33,6 +35,16 @@ using System.Xml.Serialization;
 [XmlInclude(typeof(WSRequestAttachment))]
 [DebuggerStepThrough]
 [XmlInclude(typeof(WSRequestString))]
-public class WSRequest
+public class WSRequest : INotifyPropertyChanged
 {
+    public event PropertyChangedEventHandler PropertyChanged;
+
+    protected void RaisePropertyChanged(string propertyName)
+    {
+        PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null))
+        {
+            propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+        }
+    }
 }

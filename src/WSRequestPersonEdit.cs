@@ -3,6 +3,7 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
+using com.callato.webservice.client.callatoWS;
 
 [Serializable]
 [XmlType(Namespace = "http://beans.ws.track.callato.com/xsd")]

@@ -1,5 +1,6 @@
 namespace com.callato.webservice.client {
     using System;
+    using com.callato.webservice.client.callatoWS;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]

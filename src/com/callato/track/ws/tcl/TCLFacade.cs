@@ -1,7 +1,10 @@
 using com.callato.track.ws;
 using System;
+using com.callato.webservice.client;
+using com.callato.webservice.client.callatoWS;
 using log4net;
 using System.IO;
+using System.ServiceModel;
 namespace com.callato.track.ws.tcl
 {
     public class TCLFacade
@@ -72,8 +75,8 @@ namespace com.callato.track.ws.tcl
         /// <summary>
         /// Shared by both constructors. Normalises the endpoint to the service path, picks the
         /// HTTPS or HTTP binding from the scheme, and makes one probe call so a bad address fails
-        /// at construction rather than on the first real call. The cbaUser and cbaPassword
-        /// arguments are accepted but not read here.
+        /// at construction rather than on the first real call. A given cbaUser and cbaPassword
+        /// go with every call as HTTP Basic credentials.
         /// </summary>
         private void initTCLFacade(String endpoint, String cbaUser, String cbaPassword)
         {
@@ -107,6 +110,17 @@ namespace com.callato.track.ws.tcl
             {
                 trackWebService = new CallatoServicePortTypeClient("CallatoServiceHttpSoap11Endpoint", endpointAux);
             }          
+            if (cbaUser != null)
+            {
+                BasicHttpBinding binding = (BasicHttpBinding)trackWebService.Endpoint.Binding;
+                if (binding.Security.Mode == BasicHttpSecurityMode.None)
+                {
+                    binding.Security.Mode = BasicHttpSecurityMode.TransportCredentialOnly;
+                }
+                binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Basic;
+                trackWebService.ClientCredentials.UserName.UserName = cbaUser;
+                trackWebService.ClientCredentials.UserName.Password = cbaPassword;
+            }
             // Any failure of the probe call, whether it is a network error, a wrong path or a SOAP
             // fault, is reported as an invalid URL. Its reply status is not checked here, so a
             // server that answers with an error status still passes construction.
@@ -583,8 +597,7 @@ namespace com.callato.track.ws.tcl
             LOGGER.Debug("Getting the subprojects for project: " + projectID);
             WSRequestString request = new WSRequestString();
             request.value = projectID;
-            WSResponseLabelValueBeanArray responseReturn = null;
-            // No service call is made here, so responseReturn is still null at this point.
+            WSResponseLabelValueBeanArray responseReturn = trackWebService.getSubprojects(request);
             LOGGER.Debug("Getting the subprojects responseReturn status=" + responseReturn.status);
             checkResponse(responseReturn);
             return responseReturn.labelValueBeans;
@@ -614,15 +627,9 @@ namespace com.callato.track.ws.tcl
         public WSAttachmentBean saveAttachment(WSAttachmentBean attach)
         {
             // The file named in the attachment is read entirely into memory and uploaded as the
-            // binary payload. FileMode.OpenOrCreate with read-only access makes the FileStream
-            // constructor throw ArgumentException, so this overload fails before reading anything.
+            // binary payload.
             String pathName = attach.fileName;
-            FileStream fs = new FileStream(pathName, FileMode.OpenOrCreate, FileAccess.Read);
-            // The buffer is sized from the file length, and Convert.ToInt32 throws
-            // OverflowException for files above int.MaxValue bytes, about 2 GB.
-            byte[] byteArray = new byte[fs.Length];
-            fs.Read(byteArray, 0, Convert.ToInt32(fs.Length));
-            fs.Close();
+            byte[] byteArray = File.ReadAllBytes(pathName);
             return saveAttachment(attach, byteArray);
         }
 

@@ -5,8 +5,8 @@ using System;
 namespace com.callato.track.ws.tcl
 {
     /// <summary>
-    /// Error raised by the facade. The message argument is not kept; the error code, status code
-    /// and messages are set afterwards through the setters.
+    /// Error raised by the facade. The message argument becomes the exception's message; the error
+    /// code, status code and messages are set afterwards through the setters.
     /// </summary>
     public class TCLFacadeException : Exception
     {
@@ -29,7 +29,7 @@ namespace com.callato.track.ws.tcl
         {
         }
 
-        public TCLFacadeException(string arg0)
+        public TCLFacadeException(string arg0) : base(arg0)
         {
         }
 

@@ -1,4 +1,6 @@
 using System;
+using com.callato.webservice.client;
+using com.callato.webservice.client.callatoWS;
 using System.Collections;
 using System.Collections.Generic;
 

@@ -1,4 +1,6 @@
 using System;
+using com.callato.webservice.client;
+using com.callato.webservice.client.callatoWS;
 using System.Globalization;
 
 namespace com.callato.track.ws.util
@@ -26,9 +28,9 @@ namespace com.callato.track.ws.util
             {
                 return null;
 			}
-		    // H gives the hour without padding, and .S gives a single fractional digit of the
+		    // H gives the hour without padding, and .f gives a single fractional digit of the
 		    // seconds.
-		    return string.Format("{0:yyyy-MM-dd H:mm:ss.S}", date);
+		    return string.Format("{0:yyyy-MM-dd H:mm:ss.f}", date);
         }
 
         public static DateTime? parseDateTimeIso(String dateTime)

@@ -649,5 +649,11 @@ namespace com.callato.webservice.client.callatoWS {
         [System.ServiceModel.OperationContractAttribute(Action="urn:getBaseOptionsContainer", ReplyAction="urn:getBaseOptionsContainerResponse")]
         [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
         getBaseOptionsContainerResponse getBaseOptionsContainer(getBaseOptionsContainerRequest request);
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WSRequest))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.OperationContractAttribute(Action="urn:getSubprojects", ReplyAction="urn:getSubprojectsResponse")]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        getSubprojectsResponse getSubprojects(getSubprojectsRequest request);
     }
 }

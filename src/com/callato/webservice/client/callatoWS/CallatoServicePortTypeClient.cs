@@ -15,18 +15,43 @@ namespace com.callato.webservice.client.callatoWS
         }
 
         public CallatoServicePortTypeClient(string endpointConfigurationName)
-            : base(endpointConfigurationName)
+            : base(GetBinding(endpointConfigurationName), new EndpointAddress("http://localhost/services/CallatoService"))
         {
         }
 
         public CallatoServicePortTypeClient(string endpointConfigurationName, string remoteAddress)
-            : base(endpointConfigurationName, remoteAddress)
+            : base(GetBinding(endpointConfigurationName), new EndpointAddress(remoteAddress))
         {
         }
 
         public CallatoServicePortTypeClient(string endpointConfigurationName, EndpointAddress remoteAddress)
-            : base(endpointConfigurationName, remoteAddress)
+            : base(GetBinding(endpointConfigurationName), remoteAddress)
         {
+        }
+
+        /// <summary>
+        /// Resolves an endpoint configuration name in code, as net10.0 reads no configuration files.
+        /// Cookies are kept, so all calls of one client share the server's session.
+        /// </summary>
+        private static Binding GetBinding(string endpointConfigurationName)
+        {
+            BasicHttpBinding binding;
+            if (endpointConfigurationName == "CallatoServiceHttpSoap11Endpoint")
+            {
+                binding = new BasicHttpBinding();
+            }
+            else if (endpointConfigurationName == "CallatoServiceHttpsSoap11Endpoint")
+            {
+                binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
+            }
+            else
+            {
+                throw new System.InvalidOperationException("No endpoint configuration named " + endpointConfigurationName);
+            }
+            binding.AllowCookies = true;
+            binding.MaxReceivedMessageSize = int.MaxValue;
+            binding.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
+            return binding;
         }
 
         public CallatoServicePortTypeClient(Binding binding, EndpointAddress remoteAddress)
@@ -1218,6 +1243,19 @@ namespace com.callato.webservice.client.callatoWS
         {
             getBaseOptionsContainerRequest request = new getBaseOptionsContainerRequest();
             return Port.getBaseOptionsContainer(request).@return;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        getSubprojectsResponse CallatoServicePortType.getSubprojects(getSubprojectsRequest request)
+        {
+            return Channel.getSubprojects(request);
+        }
+
+        public WSResponseLabelValueBeanArray getSubprojects(WSRequestString requestProjectID)
+        {
+            getSubprojectsRequest request = new getSubprojectsRequest();
+            request.requestProjectID = requestProjectID;
+            return Port.getSubprojects(request).@return;
         }
     }
 }

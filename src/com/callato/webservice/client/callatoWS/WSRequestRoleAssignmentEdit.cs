@@ -1,4 +1,4 @@
-namespace com.callato.webservice.client {
+namespace com.callato.webservice.client.callatoWS {
     using System;
     
     
@@ -7,17 +7,17 @@ namespace com.callato.webservice.client {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://beans.ws.track.callato.com/xsd")]
-    public partial class WSRequestComment : WSRequest {
+    public partial class WSRequestRoleAssignmentEdit : WSRequest {
         
-        private WSCommentEdit commentField;
+        private WSRoleAssignmentEditBean roleAssignmentEditField;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
-        public WSCommentEdit comment {
+        public WSRoleAssignmentEditBean roleAssignmentEdit {
             get {
-                return this.commentField;
+                return this.roleAssignmentEditField;
             }
             set {
-                this.commentField = value;
+                this.roleAssignmentEditField = value;
             }
         }
     }

@@ -4,6 +4,8 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
+namespace com.callato.webservice.client.callatoWS;
+
 [Serializable]
 [XmlType(Namespace = "http://beans.ws.track.callato.com/xsd")]
 [GeneratedCode("svcutil", "4.0.30319.17929")]

@@ -1,4 +1,4 @@
-namespace com.callato.webservice.client {
+namespace com.callato.webservice.client.callatoWS {
     using System;
     
     
@@ -7,17 +7,17 @@ namespace com.callato.webservice.client {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://beans.ws.track.callato.com/xsd")]
-    public partial class WSRequestRoleAssignmentEdit : WSRequest {
+    public partial class WSRequestComment : WSRequest {
         
-        private WSRoleAssignmentEditBean roleAssignmentEditField;
+        private WSCommentEdit commentField;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
-        public WSRoleAssignmentEditBean roleAssignmentEdit {
+        public WSCommentEdit comment {
             get {
-                return this.roleAssignmentEditField;
+                return this.commentField;
             }
             set {
-                this.roleAssignmentEditField = value;
+                this.commentField = value;
             }
         }
     }

@@ -1,0 +1,39 @@
+using System;
+using System.IO;
+using com.callato.track.ws.tcl;
+using com.callato.webservice.client;
+using TrackServer;
+
+namespace TrackClient.Tests
+{
+    /// <summary>Starts the stand-in server on a free loopback port, with a facade logged in as admin.</summary>
+    public abstract class ServerTest : IDisposable
+    {
+        protected readonly TrackHost host;
+        protected readonly TCLFacade facade;
+
+        protected ServerTest() : this(null)
+        {
+        }
+
+        protected ServerTest(string basicAuth)
+        {
+            host = TrackHost.Start(Store.Load(Path.Combine(AppContext.BaseDirectory, "seed.xml")), basicAuth);
+            if (basicAuth == null)
+            {
+                facade = new TCLFacade(host.Address);
+                Login(facade, "admin", "admin");
+            }
+        }
+
+        protected static WSPersonBean Login(TCLFacade facade, string user, string password)
+        {
+            return facade.login(new WSLogonBean { username = user, password = password });
+        }
+
+        public void Dispose()
+        {
+            host.Dispose();
+        }
+    }
+}

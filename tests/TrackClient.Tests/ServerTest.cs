@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using com.callato.track.ws.tcl;
 using com.callato.webservice.client;
+using com.callato.webservice.client.callatoWS;
 using TrackServer;
 
 namespace TrackClient.Tests
@@ -29,6 +30,14 @@ namespace TrackClient.Tests
         protected static WSPersonBean Login(TCLFacade facade, string user, string password)
         {
             return facade.login(new WSLogonBean { username = user, password = password });
+        }
+
+        /// <summary>The service client itself, logged in as admin, for the calls the facade lacks.</summary>
+        protected CallatoServicePortTypeClient Client()
+        {
+            CallatoServicePortTypeClient client = new CallatoServicePortTypeClient("CallatoServiceHttpSoap11Endpoint", host.Address + "services/CallatoService");
+            client.login(new WSRequestLogon { logonBean = new WSLogonBean { username = "admin", password = "admin" } });
+            return client;
         }
 
         public void Dispose()

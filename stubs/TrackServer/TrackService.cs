@@ -372,7 +372,7 @@ namespace TrackServer
                 store.Persons.Remove(old);
             }
             WSPersonEditBean person = Store.Clone(edit);
-            person.objectID = person.objectID ?? store.NextID("person", store.Persons.Select(p => p.objectID));
+            person.objectID = string.IsNullOrEmpty(edit.objectID) ? store.NextID("person", store.Persons.Select(p => p.objectID)) : edit.objectID;
             person.passwd = string.IsNullOrEmpty(edit.passwd) ? password : edit.passwd;
             store.Persons.Add(person);
             return new savePersonResponse(Ok(new WSResponseString { value = person.objectID }));

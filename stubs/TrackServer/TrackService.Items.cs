@@ -312,7 +312,7 @@ namespace TrackServer
         {
             Func<int, WSFieldSettingsBean> s = id => Settings(id.ToString(), Labels[id], ReadOnlyFields.Contains(id));
             WSPersonBean[] persons = store.Persons.Select(PersonBean).ToArray();
-            WSTreeNode[] releases = Tree(store.Releases, null, r => true);
+            WSTreeNode[] releases = ReleaseTree();
             return new WSFieldsConfigBean
             {
                 projectSettings = s(1), issueTypeSettings = s(2), stateSettings = s(4), managerSettings = s(5), responsibleSettings = s(6),
@@ -401,8 +401,9 @@ namespace TrackServer
             WSRequestNewItemChild child = request.requestNewItemChild;
             WSRequestItemLocation location = new WSRequestItemLocation { projectID = child.projectID, issueTypeID = child.issueTypeID };
             WSItemBean item = NewItem(location);
-            item.superiorWorkitem = Item(child.parentID).objectID;
-            item.superiorWorkitemSynopsys = Item(child.parentID).synopsis;
+            WSItemBean parent = Item(child.parentID);
+            item.superiorWorkitem = parent.objectID;
+            item.superiorWorkitemSynopsys = parent.synopsis;
             return new getNewItemChildContextResponse(EditContext(item, EditForm("child", location), false));
         }
 
@@ -506,13 +507,12 @@ namespace TrackServer
         public loadQueryConfigBeanResponse loadQueryConfigBean(loadQueryConfigBeanRequest request)
         {
             WSQueryConfigBean bean = request.requestReportConfig.queryConfigBean ?? new WSQueryConfigBean();
-            Func<IEnumerable<WSSortedOptionBean>, WSLabelValueBean[]> labelValues = o => o.Select(x => new WSLabelValueBean { label = x.label, value = x.objectID }).ToArray();
             WSLabelValueBean[] persons = store.Persons.Select(p => new WSLabelValueBean { label = PersonBean(p).fullName, value = p.objectID }).ToArray();
             bean.projects = ProjectTree();
-            bean.relScheduled = Tree(store.Releases, null, r => true);
-            bean.issueTypes = labelValues(store.IssueTypes);
-            bean.priorities = labelValues(store.Priorities);
-            bean.severities = labelValues(store.Severities);
+            bean.relScheduled = ReleaseTree();
+            bean.issueTypes = LabelValues(store.IssueTypes);
+            bean.priorities = LabelValues(store.Priorities);
+            bean.severities = LabelValues(store.Severities);
             bean.states = store.States.Select(x => new WSLabelValueBean { label = x.label, value = x.objectID }).ToArray();
             bean.managers = bean.responsibles = bean.originators = bean.changedBys = bean.consultantsInformants = persons;
             if ("true".Equals(request.requestReportConfig.firstTime, StringComparison.OrdinalIgnoreCase))

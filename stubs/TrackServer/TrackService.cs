@@ -141,6 +141,11 @@ namespace TrackServer
             return Tree(store.Projects, null, p => true);
         }
 
+        private WSTreeNode[] ReleaseTree()
+        {
+            return Tree(store.Releases, null, r => true);
+        }
+
         private bool HoldsRole(WSProjectEditBean project)
         {
             return store.RoleAssignments.Any(r => r.ProjectID == project.objectID && r.PersonID == Session.PersonID);
@@ -149,6 +154,11 @@ namespace TrackServer
         private static WSLabelValueBean[] LabelValues(IEnumerable<WSProjectEditBean> projects)
         {
             return projects.Select(p => new WSLabelValueBean { label = p.label, value = p.objectID }).ToArray();
+        }
+
+        private static WSLabelValueBean[] LabelValues(IEnumerable<WSSortedOptionBean> options)
+        {
+            return options.Select(o => new WSLabelValueBean { label = o.label, value = o.objectID }).ToArray();
         }
 
         private WSProjectEditWithContext ProjectWithContext(WSProjectEditBean project)
@@ -252,7 +262,7 @@ namespace TrackServer
         private WSLabelValueBean[] IssueTypesOf(string projectID)
         {
             Project(projectID);
-            return store.IssueTypes.Select(t => new WSLabelValueBean { label = t.label, value = t.objectID }).ToArray();
+            return LabelValues(store.IssueTypes);
         }
 
         public getIssueTypesResponse getIssueTypes(getIssueTypesRequest request)
@@ -309,12 +319,11 @@ namespace TrackServer
 
         private WSPersonEditWithContext PersonWithContext(WSPersonEditBean person)
         {
-            Func<WSSortedOptionBean, WSLabelValueBean> labelValue = o => new WSLabelValueBean { label = o.label, value = o.objectID };
             return new WSPersonEditWithContext
             {
                 personEdit = person,
-                remindPriorityLevels = store.Priorities.Select(labelValue).ToArray(),
-                remindSeverityLevels = store.Severities.Select(labelValue).ToArray(),
+                remindPriorityLevels = LabelValues(store.Priorities),
+                remindSeverityLevels = LabelValues(store.Severities),
                 substitutePersonsList = store.Persons.Where(p => p.objectID != person.objectID).Select(p => new WSLabelValueBean { label = PersonBean(p).fullName, value = p.objectID }).ToArray()
             };
         }

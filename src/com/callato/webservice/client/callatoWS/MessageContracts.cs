@@ -1,1530 +1,1375 @@
 namespace com.callato.webservice.client.callatoWS {
-    using System.CodeDom.Compiler;
-    using System.ComponentModel;
-    using System.Diagnostics;
-    using System.ServiceModel;
-    using System.Xml.Serialization;
-
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getNewPersonWithContext", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getNewPersonWithContextRequest
-    {
-        public getNewPersonWithContextRequest()
-        {
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getNewPersonWithContext", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getNewPersonWithContextRequest {
+        
+        public getNewPersonWithContextRequest() {
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getNewPersonWithContextResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getNewPersonWithContextResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponsePersonEditWithContext @return;
-
-        public getNewPersonWithContextResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getNewPersonWithContextResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getNewPersonWithContextResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponsePersonEditWithContext @return;
+        
+        public getNewPersonWithContextResponse() {
         }
-
-        public getNewPersonWithContextResponse(WSResponsePersonEditWithContext @return)
-        {
+        
+        public getNewPersonWithContextResponse(com.callato.webservice.client.callatoWS.WSResponsePersonEditWithContext @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getIssueTypes", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getIssueTypesRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestString requestProject;
-
-        public getIssueTypesRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getIssueTypes", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getIssueTypesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestString requestProject;
+        
+        public getIssueTypesRequest() {
         }
-
-        public getIssueTypesRequest(WSRequestString requestProject)
-        {
+        
+        public getIssueTypesRequest(com.callato.webservice.client.callatoWS.WSRequestString requestProject) {
             this.requestProject = requestProject;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "archiveItem", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class archiveItemRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestString requestItemID;
-
-        public archiveItemRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="archiveItem", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class archiveItemRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestString requestItemID;
+        
+        public archiveItemRequest() {
         }
-
-        public archiveItemRequest(WSRequestString requestItemID)
-        {
+        
+        public archiveItemRequest(com.callato.webservice.client.callatoWS.WSRequestString requestItemID) {
             this.requestItemID = requestItemID;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "archiveItemResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class archiveItemResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponse @return;
-
-        public archiveItemResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="archiveItemResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class archiveItemResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponse @return;
+        
+        public archiveItemResponse() {
         }
-
-        public archiveItemResponse(WSResponse @return)
-        {
+        
+        public archiveItemResponse(com.callato.webservice.client.callatoWS.WSResponse @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "replaceAndDeleteGroup", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class replaceAndDeleteGroupRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestReplaceAndDelete replaceAndDelete;
-
-        public replaceAndDeleteGroupRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="replaceAndDeleteGroup", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class replaceAndDeleteGroupRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestReplaceAndDelete replaceAndDelete;
+        
+        public replaceAndDeleteGroupRequest() {
         }
-
-        public replaceAndDeleteGroupRequest(WSRequestReplaceAndDelete replaceAndDelete)
-        {
+        
+        public replaceAndDeleteGroupRequest(com.callato.webservice.client.callatoWS.WSRequestReplaceAndDelete replaceAndDelete) {
             this.replaceAndDelete = replaceAndDelete;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "replaceAndDeleteGroupResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class replaceAndDeleteGroupResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponse @return;
-
-        public replaceAndDeleteGroupResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="replaceAndDeleteGroupResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class replaceAndDeleteGroupResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponse @return;
+        
+        public replaceAndDeleteGroupResponse() {
         }
-
-        public replaceAndDeleteGroupResponse(WSResponse @return)
-        {
+        
+        public replaceAndDeleteGroupResponse(com.callato.webservice.client.callatoWS.WSResponse @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "deleteItem", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class deleteItemRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestString requestItemID;
-
-        public deleteItemRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="deleteItem", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class deleteItemRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestString requestItemID;
+        
+        public deleteItemRequest() {
         }
-
-        public deleteItemRequest(WSRequestString requestItemID)
-        {
+        
+        public deleteItemRequest(com.callato.webservice.client.callatoWS.WSRequestString requestItemID) {
             this.requestItemID = requestItemID;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "deleteItemResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class deleteItemResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponse @return;
-
-        public deleteItemResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="deleteItemResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class deleteItemResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponse @return;
+        
+        public deleteItemResponse() {
         }
-
-        public deleteItemResponse(WSResponse @return)
-        {
+        
+        public deleteItemResponse(com.callato.webservice.client.callatoWS.WSResponse @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getComments", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getCommentsRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestString requestItemID;
-
-        public getCommentsRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getComments", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getCommentsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestString requestItemID;
+        
+        public getCommentsRequest() {
         }
-
-        public getCommentsRequest(WSRequestString requestItemID)
-        {
+        
+        public getCommentsRequest(com.callato.webservice.client.callatoWS.WSRequestString requestItemID) {
             this.requestItemID = requestItemID;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getCommentsResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getCommentsResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseCommentArray @return;
-
-        public getCommentsResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getCommentsResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getCommentsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseCommentArray @return;
+        
+        public getCommentsResponse() {
         }
-
-        public getCommentsResponse(WSResponseCommentArray @return)
-        {
+        
+        public getCommentsResponse(com.callato.webservice.client.callatoWS.WSResponseCommentArray @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getChangeStatusItemContext", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getChangeStatusItemContextRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestString requestItemID;
-
-        public getChangeStatusItemContextRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getChangeStatusItemContext", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getChangeStatusItemContextRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestString requestItemID;
+        
+        public getChangeStatusItemContextRequest() {
         }
-
-        public getChangeStatusItemContextRequest(WSRequestString requestItemID)
-        {
+        
+        public getChangeStatusItemContextRequest(com.callato.webservice.client.callatoWS.WSRequestString requestItemID) {
             this.requestItemID = requestItemID;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getChangeStatusItemContextResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getChangeStatusItemContextResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseEditItemContext @return;
-
-        public getChangeStatusItemContextResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getChangeStatusItemContextResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getChangeStatusItemContextResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseEditItemContext @return;
+        
+        public getChangeStatusItemContextResponse() {
         }
-
-        public getChangeStatusItemContextResponse(WSResponseEditItemContext @return)
-        {
+        
+        public getChangeStatusItemContextResponse(com.callato.webservice.client.callatoWS.WSResponseEditItemContext @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getEditProject", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getEditProjectRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestString requestProjectID;
-
-        public getEditProjectRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getEditProject", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getEditProjectRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestString requestProjectID;
+        
+        public getEditProjectRequest() {
         }
-
-        public getEditProjectRequest(WSRequestString requestProjectID)
-        {
+        
+        public getEditProjectRequest(com.callato.webservice.client.callatoWS.WSRequestString requestProjectID) {
             this.requestProjectID = requestProjectID;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getEditProjectResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getEditProjectResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseProjectEdit @return;
-
-        public getEditProjectResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getEditProjectResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getEditProjectResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseProjectEdit @return;
+        
+        public getEditProjectResponse() {
         }
-
-        public getEditProjectResponse(WSResponseProjectEdit @return)
-        {
+        
+        public getEditProjectResponse(com.callato.webservice.client.callatoWS.WSResponseProjectEdit @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getMoveItemContext", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getMoveItemContextRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestMoveItem requestMoveItem;
-
-        public getMoveItemContextRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getMoveItemContext", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getMoveItemContextRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestMoveItem requestMoveItem;
+        
+        public getMoveItemContextRequest() {
         }
-
-        public getMoveItemContextRequest(WSRequestMoveItem requestMoveItem)
-        {
+        
+        public getMoveItemContextRequest(com.callato.webservice.client.callatoWS.WSRequestMoveItem requestMoveItem) {
             this.requestMoveItem = requestMoveItem;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getMoveItemContextResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getMoveItemContextResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseEditItemContext @return;
-
-        public getMoveItemContextResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getMoveItemContextResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getMoveItemContextResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseEditItemContext @return;
+        
+        public getMoveItemContextResponse() {
         }
-
-        public getMoveItemContextResponse(WSResponseEditItemContext @return)
-        {
+        
+        public getMoveItemContextResponse(com.callato.webservice.client.callatoWS.WSResponseEditItemContext @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "saveAttachment", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class saveAttachmentRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestAttachment requestAttachment;
-
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 1)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="saveAttachment", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class saveAttachmentRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestAttachment requestAttachment;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public byte[] @file;
-
-        public saveAttachmentRequest()
-        {
+        
+        public saveAttachmentRequest() {
         }
-
-        public saveAttachmentRequest(WSRequestAttachment requestAttachment, byte[] @file)
-        {
+        
+        public saveAttachmentRequest(com.callato.webservice.client.callatoWS.WSRequestAttachment requestAttachment, byte[] @file) {
             this.requestAttachment = requestAttachment;
             this.@file = @file;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "saveAttachmentResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class saveAttachmentResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseAttachment @return;
-
-        public saveAttachmentResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="saveAttachmentResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class saveAttachmentResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseAttachment @return;
+        
+        public saveAttachmentResponse() {
         }
-
-        public saveAttachmentResponse(WSResponseAttachment @return)
-        {
+        
+        public saveAttachmentResponse(com.callato.webservice.client.callatoWS.WSResponseAttachment @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getMoveItemForm", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getMoveItemFormRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestItemLocation requestItemLocation;
-
-        public getMoveItemFormRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getMoveItemForm", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getMoveItemFormRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestItemLocation requestItemLocation;
+        
+        public getMoveItemFormRequest() {
         }
-
-        public getMoveItemFormRequest(WSRequestItemLocation requestItemLocation)
-        {
+        
+        public getMoveItemFormRequest(com.callato.webservice.client.callatoWS.WSRequestItemLocation requestItemLocation) {
             this.requestItemLocation = requestItemLocation;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getMoveItemFormResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getMoveItemFormResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseForm @return;
-
-        public getMoveItemFormResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getMoveItemFormResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getMoveItemFormResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseForm @return;
+        
+        public getMoveItemFormResponse() {
         }
-
-        public getMoveItemFormResponse(WSResponseForm @return)
-        {
+        
+        public getMoveItemFormResponse(com.callato.webservice.client.callatoWS.WSResponseForm @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "loadQueryConfigBean", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class loadQueryConfigBeanRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestQueryConfig requestReportConfig;
-
-        public loadQueryConfigBeanRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="loadQueryConfigBean", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class loadQueryConfigBeanRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.WSRequestQueryConfig requestReportConfig;
+        
+        public loadQueryConfigBeanRequest() {
         }
-
-        public loadQueryConfigBeanRequest(WSRequestQueryConfig requestReportConfig)
-        {
+        
+        public loadQueryConfigBeanRequest(com.callato.webservice.client.WSRequestQueryConfig requestReportConfig) {
             this.requestReportConfig = requestReportConfig;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "loadQueryConfigBeanResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class loadQueryConfigBeanResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseQueryConfig @return;
-
-        public loadQueryConfigBeanResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="loadQueryConfigBeanResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class loadQueryConfigBeanResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseQueryConfig @return;
+        
+        public loadQueryConfigBeanResponse() {
         }
-
-        public loadQueryConfigBeanResponse(WSResponseQueryConfig @return)
-        {
+        
+        public loadQueryConfigBeanResponse(com.callato.webservice.client.callatoWS.WSResponseQueryConfig @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getGlobalLists", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getGlobalListsRequest
-    {
-        public getGlobalListsRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getGlobalLists", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getGlobalListsRequest {
+        
+        public getGlobalListsRequest() {
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getGlobalListsResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getGlobalListsResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseListArray @return;
-
-        public getGlobalListsResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getGlobalListsResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getGlobalListsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseListArray @return;
+        
+        public getGlobalListsResponse() {
         }
-
-        public getGlobalListsResponse(WSResponseListArray @return)
-        {
+        
+        public getGlobalListsResponse(com.callato.webservice.client.callatoWS.WSResponseListArray @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getEditProjectWithContextByName", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getEditProjectWithContextByNameRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestString requestProjectName;
-
-        public getEditProjectWithContextByNameRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getEditProjectWithContextByName", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getEditProjectWithContextByNameRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestString requestProjectName;
+        
+        public getEditProjectWithContextByNameRequest() {
         }
-
-        public getEditProjectWithContextByNameRequest(WSRequestString requestProjectName)
-        {
+        
+        public getEditProjectWithContextByNameRequest(com.callato.webservice.client.callatoWS.WSRequestString requestProjectName) {
             this.requestProjectName = requestProjectName;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getEditProjectWithContextByNameResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getEditProjectWithContextByNameResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseProjectEditWithContext @return;
-
-        public getEditProjectWithContextByNameResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getEditProjectWithContextByNameResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getEditProjectWithContextByNameResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseProjectEditWithContext @return;
+        
+        public getEditProjectWithContextByNameResponse() {
         }
-
-        public getEditProjectWithContextByNameResponse(WSResponseProjectEditWithContext @return)
-        {
+        
+        public getEditProjectWithContextByNameResponse(com.callato.webservice.client.callatoWS.WSResponseProjectEditWithContext @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "saveList", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class saveListRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestList requestList;
-
-        public saveListRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="saveList", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class saveListRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.WSRequestList requestList;
+        
+        public saveListRequest() {
         }
-
-        public saveListRequest(WSRequestList requestList)
-        {
+        
+        public saveListRequest(com.callato.webservice.client.WSRequestList requestList) {
             this.requestList = requestList;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "saveListResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class saveListResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseString @return;
-
-        public saveListResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="saveListResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class saveListResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseString @return;
+        
+        public saveListResponse() {
         }
-
-        public saveListResponse(WSResponseString @return)
-        {
+        
+        public saveListResponse(com.callato.webservice.client.callatoWS.WSResponseString @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getAllPersons", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getAllPersonsRequest
-    {
-        public getAllPersonsRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllPersons", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getAllPersonsRequest {
+        
+        public getAllPersonsRequest() {
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getAllPersonsResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getAllPersonsResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponsePersonArray @return;
-
-        public getAllPersonsResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllPersonsResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getAllPersonsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponsePersonArray @return;
+        
+        public getAllPersonsResponse() {
         }
-
-        public getAllPersonsResponse(WSResponsePersonArray @return)
-        {
+        
+        public getAllPersonsResponse(com.callato.webservice.client.callatoWS.WSResponsePersonArray @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getAllGroups", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getAllGroupsRequest
-    {
-        public getAllGroupsRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllGroups", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getAllGroupsRequest {
+        
+        public getAllGroupsRequest() {
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getAllGroupsResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getAllGroupsResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseGroupArray @return;
-
-        public getAllGroupsResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllGroupsResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getAllGroupsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseGroupArray @return;
+        
+        public getAllGroupsResponse() {
         }
-
-        public getAllGroupsResponse(WSResponseGroupArray @return)
-        {
+        
+        public getAllGroupsResponse(com.callato.webservice.client.callatoWS.WSResponseGroupArray @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "addListOptions", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class addListOptionsRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestOptionArray requestOptions;
-
-        public addListOptionsRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="addListOptions", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class addListOptionsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.WSRequestOptionArray requestOptions;
+        
+        public addListOptionsRequest() {
         }
-
-        public addListOptionsRequest(WSRequestOptionArray requestOptions)
-        {
+        
+        public addListOptionsRequest(com.callato.webservice.client.WSRequestOptionArray requestOptions) {
             this.requestOptions = requestOptions;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "addListOptionsResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class addListOptionsResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponse @return;
-
-        public addListOptionsResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="addListOptionsResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class addListOptionsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponse @return;
+        
+        public addListOptionsResponse() {
         }
-
-        public addListOptionsResponse(WSResponse @return)
-        {
+        
+        public addListOptionsResponse(com.callato.webservice.client.callatoWS.WSResponse @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "deleteItemLinks", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class deleteItemLinksRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="deleteItemLinks", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class deleteItemLinksRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public WSRequestDeleteItemLinks requestDeleteLinks;
-
-        public deleteItemLinksRequest()
-        {
+        
+        public deleteItemLinksRequest() {
         }
-
-        public deleteItemLinksRequest(WSRequestDeleteItemLinks requestDeleteLinks)
-        {
+        
+        public deleteItemLinksRequest(WSRequestDeleteItemLinks requestDeleteLinks) {
             this.requestDeleteLinks = requestDeleteLinks;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "deleteItemLinksResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class deleteItemLinksResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponse @return;
-
-        public deleteItemLinksResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="deleteItemLinksResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class deleteItemLinksResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponse @return;
+        
+        public deleteItemLinksResponse() {
         }
-
-        public deleteItemLinksResponse(WSResponse @return)
-        {
+        
+        public deleteItemLinksResponse(com.callato.webservice.client.callatoWS.WSResponse @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "deleteListOption", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class deleteListOptionRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestString requestOptionID;
-
-        public deleteListOptionRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="deleteListOption", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class deleteListOptionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestString requestOptionID;
+        
+        public deleteListOptionRequest() {
         }
-
-        public deleteListOptionRequest(WSRequestString requestOptionID)
-        {
+        
+        public deleteListOptionRequest(com.callato.webservice.client.callatoWS.WSRequestString requestOptionID) {
             this.requestOptionID = requestOptionID;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "deleteListOptionResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class deleteListOptionResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponse @return;
-
-        public deleteListOptionResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="deleteListOptionResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class deleteListOptionResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponse @return;
+        
+        public deleteListOptionResponse() {
         }
-
-        public deleteListOptionResponse(WSResponse @return)
-        {
+        
+        public deleteListOptionResponse(com.callato.webservice.client.callatoWS.WSResponse @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getListOptionsByParent", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getListOptionsByParentRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestString requestParentID;
-
-        public getListOptionsByParentRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getListOptionsByParent", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getListOptionsByParentRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestString requestParentID;
+        
+        public getListOptionsByParentRequest() {
         }
-
-        public getListOptionsByParentRequest(WSRequestString requestParentID)
-        {
+        
+        public getListOptionsByParentRequest(com.callato.webservice.client.callatoWS.WSRequestString requestParentID) {
             this.requestParentID = requestParentID;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getListOptionsByParentResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getListOptionsByParentResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseListOptionArray @return;
-
-        public getListOptionsByParentResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getListOptionsByParentResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getListOptionsByParentResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseListOptionArray @return;
+        
+        public getListOptionsByParentResponse() {
         }
-
-        public getListOptionsByParentResponse(WSResponseListOptionArray @return)
-        {
+        
+        public getListOptionsByParentResponse(com.callato.webservice.client.callatoWS.WSResponseListOptionArray @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getPersonsForGroup", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getPersonsForGroupRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestString requestGroupID;
-
-        public getPersonsForGroupRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getPersonsForGroup", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getPersonsForGroupRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestString requestGroupID;
+        
+        public getPersonsForGroupRequest() {
         }
-
-        public getPersonsForGroupRequest(WSRequestString requestGroupID)
-        {
+        
+        public getPersonsForGroupRequest(com.callato.webservice.client.callatoWS.WSRequestString requestGroupID) {
             this.requestGroupID = requestGroupID;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getPersonsForGroupResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getPersonsForGroupResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponsePersonArray @return;
-
-        public getPersonsForGroupResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getPersonsForGroupResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getPersonsForGroupResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponsePersonArray @return;
+        
+        public getPersonsForGroupResponse() {
         }
-
-        public getPersonsForGroupResponse(WSResponsePersonArray @return)
-        {
+        
+        public getPersonsForGroupResponse(com.callato.webservice.client.callatoWS.WSResponsePersonArray @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "savePerson", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class savePersonRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="savePerson", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class savePersonRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public WSRequestPersonEdit requestPersonEdit;
-
-        public savePersonRequest()
-        {
+        
+        public savePersonRequest() {
         }
-
-        public savePersonRequest(WSRequestPersonEdit requestPersonEdit)
-        {
+        
+        public savePersonRequest(WSRequestPersonEdit requestPersonEdit) {
             this.requestPersonEdit = requestPersonEdit;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "savePersonResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class savePersonResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseString @return;
-
-        public savePersonResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="savePersonResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class savePersonResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseString @return;
+        
+        public savePersonResponse() {
         }
-
-        public savePersonResponse(WSResponseString @return)
-        {
+        
+        public savePersonResponse(com.callato.webservice.client.callatoWS.WSResponseString @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "changeItemStatus", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class changeItemStatusRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestItem requestItem;
-
-        public changeItemStatusRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="changeItemStatus", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class changeItemStatusRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestItem requestItem;
+        
+        public changeItemStatusRequest() {
         }
-
-        public changeItemStatusRequest(WSRequestItem requestItem)
-        {
+        
+        public changeItemStatusRequest(com.callato.webservice.client.callatoWS.WSRequestItem requestItem) {
             this.requestItem = requestItem;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "changeItemStatusResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class changeItemStatusResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponse @return;
-
-        public changeItemStatusResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="changeItemStatusResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class changeItemStatusResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponse @return;
+        
+        public changeItemStatusResponse() {
         }
-
-        public changeItemStatusResponse(WSResponse @return)
-        {
+        
+        public changeItemStatusResponse(com.callato.webservice.client.callatoWS.WSResponse @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getItemContexts", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getItemContextsRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestStringArray requestItemIDs;
-
-        public getItemContextsRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getItemContexts", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getItemContextsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.WSRequestStringArray requestItemIDs;
+        
+        public getItemContextsRequest() {
         }
-
-        public getItemContextsRequest(WSRequestStringArray requestItemIDs)
-        {
+        
+        public getItemContextsRequest(com.callato.webservice.client.WSRequestStringArray requestItemIDs) {
             this.requestItemIDs = requestItemIDs;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getItemContextsResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getItemContextsResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseItemContextArray @return;
-
-        public getItemContextsResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getItemContextsResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getItemContextsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseItemContextArray @return;
+        
+        public getItemContextsResponse() {
         }
-
-        public getItemContextsResponse(WSResponseItemContextArray @return)
-        {
+        
+        public getItemContextsResponse(com.callato.webservice.client.callatoWS.WSResponseItemContextArray @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "deleteList", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class deleteListRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestString requestListID;
-
-        public deleteListRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="deleteList", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class deleteListRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestString requestListID;
+        
+        public deleteListRequest() {
         }
-
-        public deleteListRequest(WSRequestString requestListID)
-        {
+        
+        public deleteListRequest(com.callato.webservice.client.callatoWS.WSRequestString requestListID) {
             this.requestListID = requestListID;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "deleteListResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class deleteListResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponse @return;
-
-        public deleteListResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="deleteListResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class deleteListResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponse @return;
+        
+        public deleteListResponse() {
         }
-
-        public deleteListResponse(WSResponse @return)
-        {
+        
+        public deleteListResponse(com.callato.webservice.client.callatoWS.WSResponse @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "deleteProject", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class deleteProjectRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestString requestProjectID;
-
-        public deleteProjectRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="deleteProject", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class deleteProjectRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestString requestProjectID;
+        
+        public deleteProjectRequest() {
         }
-
-        public deleteProjectRequest(WSRequestString requestProjectID)
-        {
+        
+        public deleteProjectRequest(com.callato.webservice.client.callatoWS.WSRequestString requestProjectID) {
             this.requestProjectID = requestProjectID;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "deleteProjectResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class deleteProjectResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponse @return;
-
-        public deleteProjectResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="deleteProjectResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class deleteProjectResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponse @return;
+        
+        public deleteProjectResponse() {
         }
-
-        public deleteProjectResponse(WSResponse @return)
-        {
+        
+        public deleteProjectResponse(com.callato.webservice.client.callatoWS.WSResponse @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getAllProjects", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getAllProjectsRequest
-    {
-        public getAllProjectsRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllProjects", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getAllProjectsRequest {
+        
+        public getAllProjectsRequest() {
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getAllProjectsResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getAllProjectsResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseLabelValueBeanArray @return;
-
-        public getAllProjectsResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllProjectsResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getAllProjectsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseLabelValueBeanArray @return;
+        
+        public getAllProjectsResponse() {
         }
-
-        public getAllProjectsResponse(WSResponseLabelValueBeanArray @return)
-        {
+        
+        public getAllProjectsResponse(com.callato.webservice.client.callatoWS.WSResponseLabelValueBeanArray @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getProjectsAsTree", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getProjectsAsTreeRequest
-    {
-        public getProjectsAsTreeRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getProjectsAsTree", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getProjectsAsTreeRequest {
+        
+        public getProjectsAsTreeRequest() {
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getProjectsAsTreeResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getProjectsAsTreeResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseTreeNodeArray @return;
-
-        public getProjectsAsTreeResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getProjectsAsTreeResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getProjectsAsTreeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseTreeNodeArray @return;
+        
+        public getProjectsAsTreeResponse() {
         }
-
-        public getProjectsAsTreeResponse(WSResponseTreeNodeArray @return)
-        {
+        
+        public getProjectsAsTreeResponse(com.callato.webservice.client.callatoWS.WSResponseTreeNodeArray @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getEditItemForm", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getEditItemFormRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestItemLocation requestItemLocation;
-
-        public getEditItemFormRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getEditItemForm", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getEditItemFormRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestItemLocation requestItemLocation;
+        
+        public getEditItemFormRequest() {
         }
-
-        public getEditItemFormRequest(WSRequestItemLocation requestItemLocation)
-        {
+        
+        public getEditItemFormRequest(com.callato.webservice.client.callatoWS.WSRequestItemLocation requestItemLocation) {
             this.requestItemLocation = requestItemLocation;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getEditItemFormResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getEditItemFormResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseForm @return;
-
-        public getEditItemFormResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getEditItemFormResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getEditItemFormResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseForm @return;
+        
+        public getEditItemFormResponse() {
         }
-
-        public getEditItemFormResponse(WSResponseForm @return)
-        {
+        
+        public getEditItemFormResponse(com.callato.webservice.client.callatoWS.WSResponseForm @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "removeRoleAssignment", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class removeRoleAssignmentRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestRoleAssignmentEdit requestRoleAssignmentEdit;
-
-        public removeRoleAssignmentRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="removeRoleAssignment", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class removeRoleAssignmentRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestRoleAssignmentEdit requestRoleAssignmentEdit;
+        
+        public removeRoleAssignmentRequest() {
         }
-
-        public removeRoleAssignmentRequest(WSRequestRoleAssignmentEdit requestRoleAssignmentEdit)
-        {
+        
+        public removeRoleAssignmentRequest(com.callato.webservice.client.callatoWS.WSRequestRoleAssignmentEdit requestRoleAssignmentEdit) {
             this.requestRoleAssignmentEdit = requestRoleAssignmentEdit;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "removeRoleAssignmentResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class removeRoleAssignmentResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponse @return;
-
-        public removeRoleAssignmentResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="removeRoleAssignmentResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class removeRoleAssignmentResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponse @return;
+        
+        public removeRoleAssignmentResponse() {
         }
-
-        public removeRoleAssignmentResponse(WSResponse @return)
-        {
+        
+        public removeRoleAssignmentResponse(com.callato.webservice.client.callatoWS.WSResponse @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getLinkTypes", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getLinkTypesRequest
-    {
-        public getLinkTypesRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getLinkTypes", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getLinkTypesRequest {
+        
+        public getLinkTypesRequest() {
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getLinkTypesResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getLinkTypesResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseOptionArray @return;
-
-        public getLinkTypesResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getLinkTypesResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getLinkTypesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseOptionArray @return;
+        
+        public getLinkTypesResponse() {
         }
-
-        public getLinkTypesResponse(WSResponseOptionArray @return)
-        {
+        
+        public getLinkTypesResponse(com.callato.webservice.client.callatoWS.WSResponseOptionArray @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getItemHistory", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getItemHistoryRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestString requestItemID;
-
-        public getItemHistoryRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getItemHistory", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getItemHistoryRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestString requestItemID;
+        
+        public getItemHistoryRequest() {
         }
-
-        public getItemHistoryRequest(WSRequestString requestItemID)
-        {
+        
+        public getItemHistoryRequest(com.callato.webservice.client.callatoWS.WSRequestString requestItemID) {
             this.requestItemID = requestItemID;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getItemHistoryResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getItemHistoryResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseItemHistory @return;
-
-        public getItemHistoryResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getItemHistoryResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getItemHistoryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseItemHistory @return;
+        
+        public getItemHistoryResponse() {
         }
-
-        public getItemHistoryResponse(WSResponseItemHistory @return)
-        {
+        
+        public getItemHistoryResponse(com.callato.webservice.client.callatoWS.WSResponseItemHistory @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getItemTypes", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getItemTypesRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestString requestProject;
-
-        public getItemTypesRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getItemTypes", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getItemTypesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestString requestProject;
+        
+        public getItemTypesRequest() {
         }
-
-        public getItemTypesRequest(WSRequestString requestProject)
-        {
+        
+        public getItemTypesRequest(com.callato.webservice.client.callatoWS.WSRequestString requestProject) {
             this.requestProject = requestProject;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getItemTypesResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getItemTypesResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseLabelValueBeanArray @return;
-
-        public getItemTypesResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getItemTypesResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getItemTypesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseLabelValueBeanArray @return;
+        
+        public getItemTypesResponse() {
         }
-
-        public getItemTypesResponse(WSResponseLabelValueBeanArray @return)
-        {
+        
+        public getItemTypesResponse(com.callato.webservice.client.callatoWS.WSResponseLabelValueBeanArray @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getAllRoles", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getAllRolesRequest
-    {
-        public getAllRolesRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllRoles", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getAllRolesRequest {
+        
+        public getAllRolesRequest() {
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getAllRolesResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getAllRolesResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseLabelValueBeanArray @return;
-
-        public getAllRolesResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllRolesResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getAllRolesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseLabelValueBeanArray @return;
+        
+        public getAllRolesResponse() {
         }
-
-        public getAllRolesResponse(WSResponseLabelValueBeanArray @return)
-        {
+        
+        public getAllRolesResponse(com.callato.webservice.client.callatoWS.WSResponseLabelValueBeanArray @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getEditPersonWithContext", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getEditPersonWithContextRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestString requestPersonID;
-
-        public getEditPersonWithContextRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getEditPersonWithContext", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getEditPersonWithContextRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestString requestPersonID;
+        
+        public getEditPersonWithContextRequest() {
         }
-
-        public getEditPersonWithContextRequest(WSRequestString requestPersonID)
-        {
+        
+        public getEditPersonWithContextRequest(com.callato.webservice.client.callatoWS.WSRequestString requestPersonID) {
             this.requestPersonID = requestPersonID;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getEditPersonWithContextResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getEditPersonWithContextResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponsePersonEditWithContext @return;
-
-        public getEditPersonWithContextResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getEditPersonWithContextResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getEditPersonWithContextResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponsePersonEditWithContext @return;
+        
+        public getEditPersonWithContextResponse() {
         }
-
-        public getEditPersonWithContextResponse(WSResponsePersonEditWithContext @return)
-        {
+        
+        public getEditPersonWithContextResponse(com.callato.webservice.client.callatoWS.WSResponsePersonEditWithContext @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "login", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class loginRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="login", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class loginRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public WSRequestLogon requestLogon;
-
-        public loginRequest()
-        {
+        
+        public loginRequest() {
         }
-
-        public loginRequest(WSRequestLogon requestLogon)
-        {
+        
+        public loginRequest(WSRequestLogon requestLogon) {
             this.requestLogon = requestLogon;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "loginResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class loginResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponsePerson @return;
-
-        public loginResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="loginResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class loginResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponsePerson @return;
+        
+        public loginResponse() {
         }
-
-        public loginResponse(WSResponsePerson @return)
-        {
+        
+        public loginResponse(com.callato.webservice.client.callatoWS.WSResponsePerson @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getNewItemChildContext", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getNewItemChildContextRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestNewItemChild requestNewItemChild;
-
-        public getNewItemChildContextRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getNewItemChildContext", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getNewItemChildContextRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestNewItemChild requestNewItemChild;
+        
+        public getNewItemChildContextRequest() {
         }
-
-        public getNewItemChildContextRequest(WSRequestNewItemChild requestNewItemChild)
-        {
+        
+        public getNewItemChildContextRequest(com.callato.webservice.client.callatoWS.WSRequestNewItemChild requestNewItemChild) {
             this.requestNewItemChild = requestNewItemChild;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getNewItemChildContextResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getNewItemChildContextResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseEditItemContext @return;
-
-        public getNewItemChildContextResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getNewItemChildContextResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getNewItemChildContextResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseEditItemContext @return;
+        
+        public getNewItemChildContextResponse() {
         }
-
-        public getNewItemChildContextResponse(WSResponseEditItemContext @return)
-        {
+        
+        public getNewItemChildContextResponse(com.callato.webservice.client.callatoWS.WSResponseEditItemContext @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getNewProjectWithContext", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getNewProjectWithContextRequest
-    {
-        public getNewProjectWithContextRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getNewProjectWithContext", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getNewProjectWithContextRequest {
+        
+        public getNewProjectWithContextRequest() {
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getNewProjectWithContextResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getNewProjectWithContextResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseProjectEditWithContext @return;
-
-        public getNewProjectWithContextResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getNewProjectWithContextResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getNewProjectWithContextResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseProjectEditWithContext @return;
+        
+        public getNewProjectWithContextResponse() {
         }
-
-        public getNewProjectWithContextResponse(WSResponseProjectEditWithContext @return)
-        {
+        
+        public getNewProjectWithContextResponse(com.callato.webservice.client.callatoWS.WSResponseProjectEditWithContext @return) {
             this.@return = @return;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getDisplayItem", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getDisplayItemRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestString requestItemID;
-
-        public getDisplayItemRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getDisplayItem", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getDisplayItemRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestString requestItemID;
+        
+        public getDisplayItemRequest() {
         }
-
-        public getDisplayItemRequest(WSRequestString requestItemID)
-        {
+        
+        public getDisplayItemRequest(com.callato.webservice.client.callatoWS.WSRequestString requestItemID) {
             this.requestItemID = requestItemID;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getSubprojects", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getSubprojectsRequest
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSRequestString requestProjectID;
-
-        public getSubprojectsRequest()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getSubprojects", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getSubprojectsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSRequestString requestProjectID;
+        
+        public getSubprojectsRequest() {
         }
-
-        public getSubprojectsRequest(WSRequestString requestProjectID)
-        {
+        
+        public getSubprojectsRequest(com.callato.webservice.client.callatoWS.WSRequestString requestProjectID) {
             this.requestProjectID = requestProjectID;
         }
     }
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName = "getSubprojectsResponse", WrapperNamespace = "http://tsl.ws.track.callato.com", IsWrapped = true)]
-    public class getSubprojectsResponse
-    {
-        [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://tsl.ws.track.callato.com", Order = 0)]
-        public WSResponseLabelValueBeanArray @return;
-
-        public getSubprojectsResponse()
-        {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getSubprojectsResponse", WrapperNamespace="http://tsl.ws.track.callato.com", IsWrapped=true)]
+    public partial class getSubprojectsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tsl.ws.track.callato.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public com.callato.webservice.client.callatoWS.WSResponseLabelValueBeanArray @return;
+        
+        public getSubprojectsResponse() {
         }
-
-        public getSubprojectsResponse(WSResponseLabelValueBeanArray @return)
-        {
+        
+        public getSubprojectsResponse(com.callato.webservice.client.callatoWS.WSResponseLabelValueBeanArray @return) {
             this.@return = @return;
         }
     }

@@ -1,4 +1,5 @@
 using System;
+using com.callato.track.ws.tcl;
 using com.callato.track.ws.util;
 using com.callato.webservice.client;
 using com.callato.webservice.client.callatoWS;
@@ -77,6 +78,7 @@ namespace TrackClient.Tests
             DateTime time = new DateTime(2006, 10, 8, 3, 56, 37, 400);
             string text = TCLUtil.formatISODateTime(time);
             Assert.Equal("2006-10-08 3:56:37.4", text);
+            Assert.Equal(text, time.ToString(TCLFacade.ISO_DATE_TIME_FORMAT));
             Assert.Equal(time, TCLUtil.parseDateTimeIso(text));
         }
     }

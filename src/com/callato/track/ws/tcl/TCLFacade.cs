@@ -24,7 +24,7 @@ namespace com.callato.track.ws.tcl
         /// <para>Format for a date-time timestamp.</para>
         /// <para>E.g. "2006-10-08 13:56:37.0".</para>
         /// </summary>
-        public const String ISO_DATE_TIME_FORMAT = "yyyy-MM-dd H:mm:ss.S";
+        public const String ISO_DATE_TIME_FORMAT = "yyyy-MM-dd H:mm:ss.f";
 
         /// <summary>
         /// <para>Format for a simple date timestamp.</para>

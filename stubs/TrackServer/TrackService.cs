@@ -2,6 +2,7 @@
 // the in-memory store and the request. This part: session, versions, projects, persons, groups, roles.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using com.callato.webservice.client;
 using com.callato.webservice.client.callatoWS;
@@ -63,7 +64,7 @@ namespace TrackServer
 
         private static string Now()
         {
-            return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.f");
+            return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.f", CultureInfo.InvariantCulture);
         }
 
         private static string[] Values(string[] values)

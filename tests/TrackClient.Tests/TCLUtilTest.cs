@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using com.callato.track.ws.tcl;
 using com.callato.track.ws.util;
 using com.callato.webservice.client;
@@ -80,6 +81,17 @@ namespace TrackClient.Tests
             Assert.Equal("2006-10-08 3:56:37.4", text);
             Assert.Equal(text, time.ToString(TCLFacade.ISO_DATE_TIME_FORMAT));
             Assert.Equal(time, TCLUtil.parseDateTimeIso(text));
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+            try
+            {
+                Assert.Equal("2006-10-08", TCLUtil.formatISODate(time));
+                Assert.Equal(text, TCLUtil.formatISODateTime(time));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
     }
 }

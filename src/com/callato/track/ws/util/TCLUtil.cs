@@ -19,7 +19,7 @@ namespace com.callato.track.ws.util
                 return null;
 			}
 		    // Date only, zero-padded year-month-day with no time part.
-		    return string.Format("{0:yyyy-MM-dd}", date);
+		    return string.Format(CultureInfo.InvariantCulture, "{0:yyyy-MM-dd}", date);
         }
 
         public static string formatISODateTime(DateTime? date)
@@ -30,7 +30,7 @@ namespace com.callato.track.ws.util
 			}
 		    // H gives the hour without padding, and .f gives a single fractional digit of the
 		    // seconds.
-		    return string.Format("{0:yyyy-MM-dd H:mm:ss.f}", date);
+		    return string.Format(CultureInfo.InvariantCulture, "{0:yyyy-MM-dd H:mm:ss.f}", date);
         }
 
         public static DateTime? parseDateTimeIso(String dateTime)

@@ -82,24 +82,24 @@ namespace com.callato.track.ws.util
             }
 
             //add objectID if missing
-            if (!presentFields.Contains(12))
+            if (!presentFields.Contains(SystemFields.ISSUENO))
             {
-                presentFields.Add(12);
+                presentFields.Add(SystemFields.ISSUENO);
             }
             //add issue type if missing
-            if (!presentFields.Contains(2))
+            if (!presentFields.Contains(SystemFields.ISSUETYPE))
             {
-                presentFields.Add(2);
+                presentFields.Add(SystemFields.ISSUETYPE);
             }
             //add project if missing
-            if (!presentFields.Contains(1))
+            if (!presentFields.Contains(SystemFields.PROJECT))
             {
-                presentFields.Add(1);
+                presentFields.Add(SystemFields.PROJECT);
             }
             //add synopsis if missing
-            if (!presentFields.Contains(17))
+            if (!presentFields.Contains(SystemFields.SYNOPSYS))
             {
-                presentFields.Add(17);
+                presentFields.Add(SystemFields.SYNOPSYS);
             }
             initCustomFieldsOptionsMap();
             initCustomFieldSettingsMap();
@@ -131,45 +131,45 @@ namespace com.callato.track.ws.util
         {
             switch (fieldID)
             {
-                case 1:
+                case SystemFields.PROJECT:
                     return itemBean.projectID;
-                case 2:
+                case SystemFields.ISSUETYPE:
                     return itemBean.issueTypeID;
-                case 4:
+                case SystemFields.STATE:
                     return itemBean.stateID;
-                case 5:
+                case SystemFields.MANAGER:
                     return itemBean.managerID;
-                case 6:
+                case SystemFields.RESPONSIBLE:
                     return itemBean.responsibleID;
-                case 8:
+                case SystemFields.RELEASENOTICED:
                     return itemBean.releaseNoticedID;
-                case 9:
+                case SystemFields.RELEASESCHEDULED:
                     return itemBean.releaseScheduledID;
-                case 10:
+                case SystemFields.PRIORITY:
                     return itemBean.priorityID;
-                case 11:
+                case SystemFields.SEVERITY:
                     return itemBean.severityID;
-                case 12:
+                case SystemFields.ISSUENO:
                     return itemBean.objectID;
-                case 13:
+                case SystemFields.ORIGINATOR:
                     return itemBean.originatorID;
-                case 14:
+                case SystemFields.CREATEDATE:
                     return itemBean.created;
-                case 15:
+                case SystemFields.LASTMODIFIEDDATE:
                     return itemBean.lastEdit;
-                case 17:
+                case SystemFields.SYNOPSYS:
                     return itemBean.synopsis;
-                case 18:
+                case SystemFields.BUILD:
                     return itemBean.build;
-                case 19:
+                case SystemFields.STARTDATE:
                     return itemBean.startDate;
-                case 20:
+                case SystemFields.ENDDATE:
                     return itemBean.endDate;
-                case 21:
+                case SystemFields.DESCRIPTION:
                     return itemBean.description;
-                case 16:
+                case SystemFields.SUPERIORWORKITEM:
                     return itemBean.superiorWorkitem;
-                case 23:
+                case SystemFields.COMMENT:
                     return itemBean.newComment;
                 default: return null;
             }
@@ -191,46 +191,46 @@ namespace com.callato.track.ws.util
         {
             switch (fieldID)
             {
-                case 1:
+                case SystemFields.PROJECT:
                     return TCLUtil.findDisplayValue(fieldsConfigBean.projectOptions, itemBean.projectID);
-                case 2:
+                case SystemFields.ISSUETYPE:
                     return TCLUtil.findDisplayValue(fieldsConfigBean.issueTypeOptions, itemBean.issueTypeID);
-                case 4:
+                case SystemFields.STATE:
                     return TCLUtil.findDisplayValue(fieldsConfigBean.stateOptions, itemBean.stateID);
-                case 5:
+                case SystemFields.MANAGER:
                     return TCLUtil.findDisplayValue(fieldsConfigBean.managerOptions, itemBean.managerID);
-                case 6:
+                case SystemFields.RESPONSIBLE:
                     return TCLUtil.findDisplayValue(fieldsConfigBean.responsibleOptions, itemBean.responsibleID);
-                case 8:
+                case SystemFields.RELEASENOTICED:
                     return TCLUtil.findDisplayValue(fieldsConfigBean.releaseNoticedOptions, itemBean.releaseNoticedID);
-                case 9:
+                case SystemFields.RELEASESCHEDULED:
                     return TCLUtil.findDisplayValue(fieldsConfigBean.releaseScheduledOptions, itemBean.releaseScheduledID);
-                case 10:
+                case SystemFields.PRIORITY:
                     return TCLUtil.findDisplayValue(fieldsConfigBean.priorityOptions, itemBean.priorityID);
-                case 11:
+                case SystemFields.SEVERITY:
                     return TCLUtil.findDisplayValue(fieldsConfigBean.severityOptions, itemBean.severityID);
-                case 12:
+                case SystemFields.ISSUENO:
                     return itemBean.objectID;
-                case 13:
+                case SystemFields.ORIGINATOR:
                     return TCLUtil.findDisplayValue(fieldsConfigBean.originatorOptions, itemBean.originatorID);
 
-                case 14:
+                case SystemFields.CREATEDATE:
                     return itemBean.created;
-                case 15:
+                case SystemFields.LASTMODIFIEDDATE:
                     return itemBean.lastEdit;
-                case 17:
+                case SystemFields.SYNOPSYS:
                     return itemBean.synopsis;
-                case 18:
+                case SystemFields.BUILD:
                     return itemBean.build;
-                case 19:
+                case SystemFields.STARTDATE:
                     return itemBean.startDate;
-                case 20:
+                case SystemFields.ENDDATE:
                     return itemBean.endDate;
-                case 21:
+                case SystemFields.DESCRIPTION:
                     return itemBean.description;
-                case 16:
+                case SystemFields.SUPERIORWORKITEM:
                     return itemBean.superiorWorkitem;
-                case 23:
+                case SystemFields.COMMENT:
                     return itemBean.newComment;
                 default: return null;
             }
@@ -245,64 +245,64 @@ namespace com.callato.track.ws.util
         {
             switch (fieldID)
             {
-                case 1:
+                case SystemFields.PROJECT:
                     itemBean.projectID = value;
                     break;
-                case 2:
+                case SystemFields.ISSUETYPE:
                     itemBean.issueTypeID = value;
                     break;
-                case 4:
+                case SystemFields.STATE:
                     itemBean.stateID = value;
                     break;
-                case 5:
+                case SystemFields.MANAGER:
                     itemBean.managerID = value;
                     break;
-                case 6:
+                case SystemFields.RESPONSIBLE:
                     itemBean.responsibleID = value;
                     break;
-                case 8:
+                case SystemFields.RELEASENOTICED:
                     itemBean.releaseNoticedID = value;
                     break;
-                case 9:
+                case SystemFields.RELEASESCHEDULED:
                     itemBean.releaseScheduledID = value;
                     break;
-                case 10:
+                case SystemFields.PRIORITY:
                     itemBean.priorityID = value;
                     break;
-                case 11:
+                case SystemFields.SEVERITY:
                     itemBean.severityID = value;
                     break;
-                case 12:
+                case SystemFields.ISSUENO:
                     itemBean.objectID = value;
                     break;
-                case 13:
+                case SystemFields.ORIGINATOR:
                     itemBean.originatorID = value;
                     break;
-                case 14:
+                case SystemFields.CREATEDATE:
                     itemBean.created = value;
                     break;
-                case 15:
+                case SystemFields.LASTMODIFIEDDATE:
                     itemBean.lastEdit = value;
                     break;
-                case 17:
+                case SystemFields.SYNOPSYS:
                     itemBean.synopsis = value;
                     break;
-                case 18:
+                case SystemFields.BUILD:
                     itemBean.build = value;
                     break;
-                case 19:
+                case SystemFields.STARTDATE:
                     itemBean.startDate = value;
                     break;
-                case 20:
+                case SystemFields.ENDDATE:
                     itemBean.endDate = value;
                     break;
-                case 21:
+                case SystemFields.DESCRIPTION:
                     itemBean.description = value;
                     break;
-                case 16:
+                case SystemFields.SUPERIORWORKITEM:
                     itemBean.superiorWorkitem = value;
                     break;
-                case 23:
+                case SystemFields.COMMENT:
                     itemBean.newComment = value;
                     break;
                 default:
@@ -329,8 +329,8 @@ namespace com.callato.track.ws.util
             {
                 WSCustomFieldValue customFieldValue = new WSCustomFieldValue();
                 String fieldID =iterator.Current;
-                customFieldValue.fieldId = (fieldID);
-                customFieldValue.value= (customFieldsValueMap[fieldID]);
+                customFieldValue.fieldId = fieldID;
+                customFieldValue.value= customFieldsValueMap[fieldID];
 
                 customFieldValues[i++] = customFieldValue;
             }
@@ -353,25 +353,25 @@ namespace com.callato.track.ws.util
         {
             switch (fieldID)
             {
-                case 1:
+                case SystemFields.PROJECT:
                     return fieldsConfigBean.projectSettings.label;
-                case 2:
+                case SystemFields.ISSUETYPE:
                     return fieldsConfigBean.issueTypeSettings.label;
-                case 4:
+                case SystemFields.STATE:
                     return fieldsConfigBean.stateSettings.label;
-                case 5:
+                case SystemFields.MANAGER:
                     return fieldsConfigBean.managerSettings.label;
-                case 6:
+                case SystemFields.RESPONSIBLE:
                     return fieldsConfigBean.responsibleSettings.label;
-                case 8:
+                case SystemFields.RELEASENOTICED:
                     return fieldsConfigBean.releaseNoticedSettings.label;
-                case 9:
+                case SystemFields.RELEASESCHEDULED:
                     return fieldsConfigBean.releaseScheduledSettings.label;
-                case 10:
+                case SystemFields.PRIORITY:
                     return fieldsConfigBean.prioritySettings.label;
-                case 11:
+                case SystemFields.SEVERITY:
                     return fieldsConfigBean.severitySettings.label;
-                case 12:
+                case SystemFields.ISSUENO:
                     if (fieldsConfigBean.issueNoSettings != null)
                     {
                         return fieldsConfigBean.issueNoSettings.label;
@@ -380,11 +380,11 @@ namespace com.callato.track.ws.util
                     {
                         return "IssueNo";
                     }
-                case 13:
+                case SystemFields.ORIGINATOR:
                     return fieldsConfigBean.originatorSettings.label;
-                case 14:
+                case SystemFields.CREATEDATE:
                     return fieldsConfigBean.createdSettings.label;
-                case 15:
+                case SystemFields.LASTMODIFIEDDATE:
                     if (fieldsConfigBean.lastEditSettings != null)
                     {
                         return fieldsConfigBean.lastEditSettings.label;
@@ -393,19 +393,19 @@ namespace com.callato.track.ws.util
                     {
                         return "Last edit";
                     }
-                case 17:
+                case SystemFields.SYNOPSYS:
                     return fieldsConfigBean.synopsysSettings.label;
-                case 18:
+                case SystemFields.BUILD:
                     return fieldsConfigBean.buildSettings.label;
-                case 19:
+                case SystemFields.STARTDATE:
                     return fieldsConfigBean.startDateSettings.label;
-                case 20:
+                case SystemFields.ENDDATE:
                     return fieldsConfigBean.endDateSettings.label;
-                case 21:
+                case SystemFields.DESCRIPTION:
                     return fieldsConfigBean.descriptionSettings.label;
-                case 16:
+                case SystemFields.SUPERIORWORKITEM:
                     return fieldsConfigBean.superiorWorkitemSettings.label;
-                case 23:
+                case SystemFields.COMMENT:
                     if (fieldsConfigBean.commentSettings != null)
                     {
                         return fieldsConfigBean.commentSettings.label;
@@ -458,40 +458,40 @@ namespace com.callato.track.ws.util
             }
             switch (id)
             {
-                case 1:
-                case 2:
-                case 12:
-                case 13:
-                case 14:
-                case 15:
+                case SystemFields.PROJECT:
+                case SystemFields.ISSUETYPE:
+                case SystemFields.ISSUENO:
+                case SystemFields.ORIGINATOR:
+                case SystemFields.CREATEDATE:
+                case SystemFields.LASTMODIFIEDDATE:
                     return true;
-                case 4:
+                case SystemFields.STATE:
                     return "true".Equals(fieldsConfigBean.stateSettings.readOnly);
-                case 5:
+                case SystemFields.MANAGER:
                     return "true".Equals(fieldsConfigBean.managerSettings.readOnly);
-                case 6:
+                case SystemFields.RESPONSIBLE:
                     return "true".Equals(fieldsConfigBean.responsibleSettings.readOnly);
-                case 8:
+                case SystemFields.RELEASENOTICED:
                     return "true".Equals(fieldsConfigBean.releaseNoticedSettings.readOnly);
-                case 9:
+                case SystemFields.RELEASESCHEDULED:
                     return "true".Equals(fieldsConfigBean.releaseScheduledSettings.readOnly);
-                case 10:
+                case SystemFields.PRIORITY:
                     return "true".Equals(fieldsConfigBean.prioritySettings.readOnly);
-                case 11:
+                case SystemFields.SEVERITY:
                     return "true".Equals(fieldsConfigBean.severitySettings.readOnly);
-                case 17:
+                case SystemFields.SYNOPSYS:
                     return "true".Equals(fieldsConfigBean.synopsysSettings.readOnly);
-                case 18:
+                case SystemFields.BUILD:
                     return "true".Equals(fieldsConfigBean.buildSettings.readOnly);
-                case 19:
+                case SystemFields.STARTDATE:
                     return "true".Equals(fieldsConfigBean.startDateSettings.readOnly);
-                case 20:
+                case SystemFields.ENDDATE:
                     return "true".Equals(fieldsConfigBean.endDateSettings.readOnly);
-                case 21:
+                case SystemFields.DESCRIPTION:
                     return "true".Equals(fieldsConfigBean.descriptionSettings.readOnly);
-                case 16:
+                case SystemFields.SUPERIORWORKITEM:
                     return "true".Equals(fieldsConfigBean.superiorWorkitemSettings.readOnly);
-                case 23:
+                case SystemFields.COMMENT:
                     // The comment field stays editable when it has no settings.
                     if (fieldsConfigBean.commentSettings != null) {
 					    return "true".Equals(fieldsConfigBean.commentSettings.readOnly);
@@ -519,19 +519,19 @@ namespace com.callato.track.ws.util
 
             switch (fieldKey)
             {
-                case 2:
+                case SystemFields.ISSUETYPE:
                     return transformOption(fieldsConfigBean.issueTypeOptions);
-                case 10:
+                case SystemFields.PRIORITY:
                     return transformOption(fieldsConfigBean.priorityOptions);
-                case 5:
+                case SystemFields.MANAGER:
                     return transformOption(fieldsConfigBean.managerOptions);
-                case 6:
+                case SystemFields.RESPONSIBLE:
                     return transformOption(fieldsConfigBean.responsibleOptions);
-                case 11:
+                case SystemFields.SEVERITY:
                     return transformOption(fieldsConfigBean.severityOptions);
-                case 4:
+                case SystemFields.STATE:
                     return transformOption(fieldsConfigBean.stateOptions);
-                case 13:
+                case SystemFields.ORIGINATOR:
                     return transformOption(fieldsConfigBean.originatorOptions);
                 default:
                     WSOptionBean[] options;
@@ -612,30 +612,30 @@ namespace com.callato.track.ws.util
         /// </summary>
         private void addSystemFields(ICollection<int> fields)
         {
-            fields.Add(22);
-            fields.Add(18);
-            fields.Add(24);
-            fields.Add(7);
-            fields.Add(23);
-            fields.Add(14);
-            fields.Add(21);
-            fields.Add(20);
-            fields.Add(12);
-            fields.Add(2);
-            fields.Add(15);
-            fields.Add(5);
-            fields.Add(13);
-            fields.Add(10);
-            fields.Add(1);
-            fields.Add(8);
-            fields.Add(9);
-            fields.Add(6);
-            fields.Add(11);
-            fields.Add(19);
-            fields.Add(4);
-            fields.Add(3);
-            fields.Add(16);
-            fields.Add(17);
+            fields.Add(SystemFields.ACCESSLEVEL);
+            fields.Add(SystemFields.BUILD);
+            fields.Add(SystemFields.CHANGEDBY);
+            fields.Add(SystemFields.CLASS);
+            fields.Add(SystemFields.COMMENT);
+            fields.Add(SystemFields.CREATEDATE);
+            fields.Add(SystemFields.DESCRIPTION);
+            fields.Add(SystemFields.ENDDATE);
+            fields.Add(SystemFields.ISSUENO);
+            fields.Add(SystemFields.ISSUETYPE);
+            fields.Add(SystemFields.LASTMODIFIEDDATE);
+            fields.Add(SystemFields.MANAGER);
+            fields.Add(SystemFields.ORIGINATOR);
+            fields.Add(SystemFields.PRIORITY);
+            fields.Add(SystemFields.PROJECT);
+            fields.Add(SystemFields.RELEASENOTICED);
+            fields.Add(SystemFields.RELEASESCHEDULED);
+            fields.Add(SystemFields.RESPONSIBLE);
+            fields.Add(SystemFields.SEVERITY);
+            fields.Add(SystemFields.STARTDATE);
+            fields.Add(SystemFields.STATE);
+            fields.Add(SystemFields.SUBPROJECT);
+            fields.Add(SystemFields.SUPERIORWORKITEM);
+            fields.Add(SystemFields.SYNOPSYS);
         }
 
         private void initCustomFieldsOptionsMap()
@@ -705,8 +705,8 @@ namespace com.callato.track.ws.util
             for (int i = 0; i < stateOptions.Length; i++)
             {
                 result[i] = new WSOptionBean();
-                result[i].label = (stateOptions[i].label);
-                result[i].objectID = (stateOptions[i].objectID);
+                result[i].label = stateOptions[i].label;
+                result[i].objectID = stateOptions[i].objectID;
             }
             return result;
         }
@@ -721,8 +721,8 @@ namespace com.callato.track.ws.util
             for (int i = 0; i < sortedOptionBeans.Length; i++)
             {
                 result[i] = new WSOptionBean();
-                result[i].label = (sortedOptionBeans[i].label);
-                result[i].objectID = (sortedOptionBeans[i].objectID);
+                result[i].label = sortedOptionBeans[i].label;
+                result[i].objectID = sortedOptionBeans[i].objectID;
             }
             return result;
         }
@@ -737,8 +737,8 @@ namespace com.callato.track.ws.util
             for (int i = 0; i < personsBeans.Length; i++)
             {
                 result[i] = new WSOptionBean();
-                result[i].label = (personsBeans[i].fullName);
-                result[i].objectID = (personsBeans[i].personID);
+                result[i].label = personsBeans[i].fullName;
+                result[i].objectID = personsBeans[i].personID;
             }
             return result;
         }

@@ -628,8 +628,7 @@ namespace com.callato.track.ws.tcl
         {
             // The file named in the attachment is read entirely into memory and uploaded as the
             // binary payload.
-            String pathName = attach.fileName;
-            byte[] byteArray = File.ReadAllBytes(pathName);
+            byte[] byteArray = File.ReadAllBytes(attach.fileName);
             return saveAttachment(attach, byteArray);
         }
 
@@ -1122,9 +1121,8 @@ namespace com.callato.track.ws.tcl
         private void checkResponse(WSResponse responseReturn)
         {
             LOGGER.Debug("Checking responseReturn...\n");
-            // Compares against the literal "0", which matches STATUS_OK; a null status also counts
-            // as a failure because "0".Equals(null) is false.
-            if (!"0".Equals(responseReturn.status))
+            // A null status also counts as a failure because STATUS_OK.Equals(null) is false.
+            if (!STATUS_OK.Equals(responseReturn.status))
             {
                 // The first error message is read before anything else, so a failing reply is
                 // expected to carry at least one message; an empty or null array raises an index
@@ -1146,7 +1144,7 @@ namespace com.callato.track.ws.tcl
                 }
                 catch (Exception ix)
                 {
-                    LOGGER.Debug(ix.Message.ToString());
+                    LOGGER.Debug(ix.Message);
                 }
                 // Logs every message at error level, not just the first, so multi-field validation
                 // failures are all visible in the log even though only the first becomes the

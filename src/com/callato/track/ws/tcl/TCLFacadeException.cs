@@ -29,7 +29,7 @@ namespace com.callato.track.ws.tcl
         {
         }
 
-        public TCLFacadeException(string arg0) : base(arg0)
+        public TCLFacadeException(string message) : base(message)
         {
         }
 
